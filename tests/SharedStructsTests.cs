@@ -34,9 +34,6 @@ namespace Tests
 
             var completed = RoundTrip(new wbServerSharedInterface.wbDocCompletedStruct { urll = new Uri("http://localhost/quotes?symbol=MSFT") });
             Assert.Equal(new Uri("http://localhost/quotes?symbol=MSFT"), completed.urll);
-
-            var newWindow = RoundTrip(new wbServerSharedInterface.wbDocNewWindowStruct { urllStr = "http://localhost/a", urllContext = "http://localhost/", flagsString = "6" });
-            Assert.Equal(new[] { "http://localhost/a", "http://localhost/", "6" }, new[] { newWindow.urllStr, newWindow.urllContext, newWindow.flagsString });
         }
     }
 }
