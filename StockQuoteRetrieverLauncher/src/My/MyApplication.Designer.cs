@@ -132,7 +132,6 @@ namespace Stock_Quote_Retriever_Launcher.My {
             return false;
         }
         private void MyApplication_Startup(object sender, global::Microsoft.VisualBasic.ApplicationServices.StartupEventArgs e) {
-            global::System.Reflection.Assembly myAssem = global::System.Reflection.Assembly.GetExecutingAssembly();
             global::System.IntPtr HWND_BROADCAST = new global::System.IntPtr(0xFFFF);
             try {
                 siLaunchMutex = new global::System.Threading.Mutex(false, "Global\\SQRLauncherUniqueInstanceMutex");
@@ -178,8 +177,7 @@ namespace Stock_Quote_Retriever_Launcher.My {
                     startInfo.WorkingDirectory = "";
                     startInfo.WindowStyle = global::System.Diagnostics.ProcessWindowStyle.Normal;
                     // start the second exe app
-                    global::System.Diagnostics.Process sqrProcess = new global::System.Diagnostics.Process();
-                    sqrProcess = global::System.Diagnostics.Process.Start(startInfo);
+                    global::System.Diagnostics.Process sqrProcess = global::System.Diagnostics.Process.Start(startInfo);
                     sqrProcess.WaitForInputIdle();
                 }
             }
